@@ -46,9 +46,10 @@ namespace Infragistics.Windows.DataPresenter
         {
             var row = (StackPanel)element;
             row.Children.Clear();
+            var record = new DataRecord(item);
             foreach (var field in _fieldLayouts.SelectMany(layout => layout.Fields))
             {
-                row.Children.Add(new CellValuePresenter { Style = field.Settings?.CellValuePresenterStyle, DataContext = new DataRecord(item) });
+                row.Children.Add(new CellValuePresenter { Style = field.Settings?.CellValuePresenterStyle, DataContext = record });
             }
         }
     }
