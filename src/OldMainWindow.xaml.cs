@@ -39,11 +39,11 @@ namespace WpfApplication1
                     {
                         // Loaded can fire again when the cell is recycled or re-shown, so the
                         // binding is only added once.
-                        if (BindingOperations.GetBinding(sender as DependencyObject, XamComboEditor.SelectedItemsProperty) == null)
+                        if (BindingOperations.GetBinding(editor, XamComboEditor.SelectedItemsProperty) == null)
                         {
                             // Binds the editor's picks to the row's SelectedSaIds, resolved
                             // through the DataRecord context.
-                            BindingOperations.SetBinding(sender as DependencyObject, XamComboEditor.SelectedItemsProperty, new Binding("DataItem.Self.SelectedSaIds"));
+                            BindingOperations.SetBinding(editor, XamComboEditor.SelectedItemsProperty, new Binding("DataItem.Self.SelectedSaIds"));
                         }
                     }
                 }
