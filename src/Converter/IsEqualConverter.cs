@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Data;
 using WpfApplication1.Data;
 
@@ -16,7 +15,7 @@ namespace WpfApplication1.Converter
             var retVal = false;
 
 
-            if (values != null && values.Any() && values.Count() == 2 && values[0] != null)
+            if (values != null && values.Length == 2 && values[0] != null)
             {
                 // Exact type match, so a subclass of ParameterUnit or any non-string first value
                 // falls through and yields false.
